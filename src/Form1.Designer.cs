@@ -244,6 +244,7 @@ namespace WindowResizer
             Controls.Add( groupBox2 );
             Controls.Add( listBoxWindows );
             Controls.Add( groupBox1 );
+            Font = new Font( "Segoe UI", 9F );
             Name = "Form1";
             Text = "Window Resizer";
             contextMenuStripButtonMove.ResumeLayout( false );
