@@ -4,10 +4,8 @@
  * a window handle is the X window id, and the top-level windows are the children of the root
  * window. Only the functions that src/Window.cs calls are here.
  */
-#include <stdlib.h>
 #include <string.h>
 #include <X11/Xlib.h>
-#include <X11/Xatom.h>
 
 #define SWP_NOSIZE 0x0001
 #define SWP_NOMOVE 0x0002
