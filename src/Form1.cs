@@ -59,8 +59,11 @@ namespace WindowResizer
         private void move00ToolStripMenuItem_Click( object sender, EventArgs e )
         {
             selectedWindow.Value?.Move( 0, 0, checkBoxAdjust.Checked );
-            windows.OnNext( Window.GetWindows() );
-            selectedWindow.OnNext(windows.Value.FirstOrDefault(IsSelectedWindow));
+            // Look the moved window up before the new snapshot selects the list's first entry.
+            var snapshot = Window.GetWindows();
+            var moved = snapshot.FirstOrDefault( IsSelectedWindow );
+            windows.OnNext( snapshot );
+            selectedWindow.OnNext( moved );
         }
 
         /// <summary>

@@ -104,7 +104,7 @@ namespace WindowResizer.Tests
         }
 
         [Fact]
-        public void MoveMenuFollowsAdjustAndMoveToOriginTakesANewSnapshot()
+        public void MoveMenuFollowsAdjustAndMoveToOriginTakesANewSnapshotAndKeepsTheMovedWindow()
         {
             ShowTarget( "Move menu target", 300, 300 );
             var form = ShowForm1();
@@ -121,6 +121,7 @@ namespace WindowResizer.Tests
             ClickMenuItem( form, "buttonMove", "move00ToolStripMenuItem" );
             Assert.Equal( new[] { 0, 0 }, new[] { Live( "Move menu target" ).X, Live( "Move menu target" ).Y } );
             Assert.Contains( $"[{Live( "Shown before move to origin" ).Handle}]Shown before move to origin", Entries( form ) );
+            Assert.Equal( Rectangle( Live( "Move menu target" ) ), Fields( form ) );
         }
 
         [Fact]
