@@ -12,13 +12,13 @@ namespace WindowResizer
             // CombineLatest emits only once both sources have a value. Both are BehaviorSubjects
             // with initial values, so the list fills during construction. Matching ignores case
             // because both sides are lowered.
-            var sw = windows.CombineLatest( filter, ( _windows, _filter ) =>
+            var filteredWindows = windows.CombineLatest( filter, ( _windows, _filter ) =>
             {
                 // An empty filter passes the same array through unfiltered.
                 if ( _filter == string.Empty ) return _windows;
                 return _windows.Where( w => w.Text.ToLower().Contains( _filter.ToLower() ) ).ToArray();
             } );
-            subscription.Add( sw.Subscribe( value =>
+            subscriptions.Add( filteredWindows.Subscribe( value =>
             {
                 listBoxWindows.Items.Clear();
                 listBoxWindows.Items.AddRange( value );
@@ -27,7 +27,7 @@ namespace WindowResizer
                 // fields untouched.
                 if ( value.Length >= 1 ) listBoxWindows.SelectedIndex = 0;
             } ) );
-            subscription.Add( selectedWindow.Subscribe( value =>
+            subscriptions.Add( selectedWindow.Subscribe( value =>
             {
                 // Null arrives initially and whenever the list has no selected item.
                 if ( value == null ) return;
@@ -123,6 +123,6 @@ namespace WindowResizer
         private readonly BehaviorSubject<Window[]> windows = new BehaviorSubject<Window[]>( Window.GetWindows() );
         private readonly BehaviorSubject<Window?> selectedWindow = new BehaviorSubject<Window?>( null );
         private readonly BehaviorSubject<string> filter = new BehaviorSubject<string>( string.Empty );
-        private readonly List<IDisposable> subscription = new List<IDisposable>();
+        private readonly List<IDisposable> subscriptions = new List<IDisposable>();
     }
 }
