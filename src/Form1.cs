@@ -107,8 +107,7 @@ namespace WindowResizer
         private void listBoxWindows_SelectedIndexChanged( object sender, EventArgs e )
         {
             // SelectedItem is null when nothing is selected, and that null is forwarded.
-            var window = listBoxWindows.SelectedItem as Window;
-            selectedWindow.OnNext( window );
+            selectedWindow.OnNext( listBoxWindows.SelectedItem as Window );
         }
 
         private void textBoxFilter_TextChanged( object sender, EventArgs e )
