@@ -135,7 +135,7 @@ namespace WindowResizer
             // contextMenuStripResize
             // 
             contextMenuStripResize.Items.AddRange( new ToolStripItem[] { resize640x480ToolStripMenuItem, resize1280x720ToolStripMenuItem, resize1920x1080ToolStripMenuItem, resize1920x1200ToolStripMenuItem } );
-            contextMenuStripResize.Name = "contextMenuStrip1";
+            contextMenuStripResize.Name = "contextMenuStripResize";
             contextMenuStripResize.Size = new Size( 164, 92 );
             // 
             // resize640x480ToolStripMenuItem
